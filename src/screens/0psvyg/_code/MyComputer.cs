@@ -1,0 +1,17 @@
+using Microsoft.VisualBasic.ApplicationServices;
+using Microsoft.VisualBasic;
+using Windows_Replace.My;
+
+namespace Windows_Replace.My
+{
+	[global::System.CodeDom.Compiler.GeneratedCode("MyTemplate", "11.0.0.0")]
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+	{
+		[global::System.Diagnostics.DebuggerHidden()]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public MyComputer() : base()
+		{
+		}
+	}
+}
