@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Diagnostics;
 using Microsoft.VisualBasic;
+using Windows_Replace.My;
 
 namespace Windows_Replace {
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -13,6 +17,199 @@ namespace Windows_Replace {
             Load += new EventHandler(Main_Load);
             InitializeComponent();
 
+        }
+
+        private void Main_Load(object sender, EventArgs e)
+        {
+            basOBRILIN.Setup_Panel1();
+            Text = basOBRILIN.APP_NAME;
+            R.Format += R_Format;
+            if (File.Exists(basOBRILIN.historyFile))
+            {
+                foreach (string line in File.ReadAllLines(basOBRILIN.historyFile))
+                {
+                    string[] texts = line.Split('\t');
+                    R.Items.Add(new KeyValuePair<string, string>(Regex.Unescape(texts[0]), Regex.Unescape(texts[1])));
+                }
+            }
+            ChkShow();
+        }
+
+        private void R_Format(object sender, ListControlConvertEventArgs e)
+        {
+            var entry = (KeyValuePair<string, string>)e.ListItem;
+            e.Value = (entry.Key + "  →  " + entry.Value).Replace("\r\n", "\n").Replace("\n", " ↵ ");
+        }
+
+        // Regex.Escape leaves no tab or line break in a text, so each entry is one line of two tab-separated texts.
+        private void SaveReplacements()
+        {
+            var lines = new List<string>();
+            foreach (KeyValuePair<string, string> entry in R.Items)
+            {
+                lines.Add(Regex.Escape(entry.Key) + "\t" + Regex.Escape(entry.Value));
+            }
+            File.WriteAllLines(basOBRILIN.historyFile, lines);
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog1.FileName = "";
+            OpenFileDialog1.Multiselect = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                foreach (string file in OpenFileDialog1.FileNames)
+                {
+                    if (!ListBox1.Items.Contains(file)) ListBox1.Items.Add(file);
+                }
+            }
+            lblFileCount.Text = ListBox1.Items.Count + " files";
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            ListBox1.Items.Clear();
+            lblFileCount.Text = ListBox1.Items.Count + " files";
+        }
+
+        private void DeleteSelected()
+        {
+            if (ListBox1.SelectedIndex < 0) return;
+            ListBox1.Items.RemoveAt(ListBox1.SelectedIndex);
+            lblFileCount.Text = ListBox1.Items.Count + " files";
+        }
+
+        private void DeleteSelected2()
+        {
+            if (R.SelectedIndex < 0) return;
+            R.Items.RemoveAt(R.SelectedIndex);
+            SaveReplacements();
+        }
+
+        private static void MoveSelected(ListBox list, int offset)
+        {
+            int index = list.SelectedIndex;
+            if (index < 0 || index + offset < 0 || index + offset >= list.Items.Count) return;
+            object item = list.Items[index];
+            list.Items.RemoveAt(index);
+            list.Items.Insert(index + offset, item);
+            list.SelectedIndex = index + offset;
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            MoveSelected(ListBox1, -1);
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            MoveSelected(ListBox1, 1);
+        }
+
+        private void Button11_Click(object sender, EventArgs e)
+        {
+            MoveSelected(R, -1);
+            SaveReplacements();
+        }
+
+        private void Button10_Click(object sender, EventArgs e)
+        {
+            MoveSelected(R, 1);
+            SaveReplacements();
+        }
+
+        private void EditReplacement(int index)
+        {
+            basOBRILIN.REPLACING_INDEX = index;
+            basOBRILIN.NEW_REPLACE_THIS = index < 0 ? "" : ((KeyValuePair<string, string>)R.Items[index]).Key;
+            basOBRILIN.NEW_WITH_THIS = index < 0 ? "" : ((KeyValuePair<string, string>)R.Items[index]).Value;
+            MyProject.Forms.Replacer1.ShowDialog();
+            MyProject.Forms.Replacer1 = null;
+            if (basOBRILIN.NEW_REPLACE_THIS == "") return;
+            var entry = new KeyValuePair<string, string>(basOBRILIN.NEW_REPLACE_THIS, basOBRILIN.NEW_WITH_THIS);
+            if (index < 0) R.Items.Add(entry); else R.Items[index] = entry;
+            SaveReplacements();
+        }
+
+        private void Button7_Click(object sender, EventArgs e)
+        {
+            EditReplacement(-1);
+        }
+
+        private void Button12_Click(object sender, EventArgs e)
+        {
+            if (R.SelectedIndex >= 0) EditReplacement(R.SelectedIndex);
+        }
+
+        private void R_DoubleClick(object sender, EventArgs e)
+        {
+            Button12_Click(sender, e);
+        }
+
+        private void ChkShow()
+        {
+            tOUT.Enabled = RadioButton7.Checked;
+            Button9.Enabled = RadioButton7.Checked;
+        }
+
+        private void Button9_Click(object sender, EventArgs e)
+        {
+            if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK) tOUT.Text = FolderBrowserDialog1.SelectedPath;
+        }
+
+        private string ReplaceAll(string text)
+        {
+            foreach (KeyValuePair<string, string> entry in R.Items)
+            {
+                text = Regex.Replace(text, Regex.Escape(entry.Key), entry.Value.Replace("$", "$$"), RadioButton4.Checked ? RegexOptions.IgnoreCase : RegexOptions.None);
+            }
+            return text;
+        }
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+            if (ListBox1.Items.Count == 0)
+            {
+                MessageBox.Show("Please add the files to process first.", basOBRILIN.APP_NAME);
+                return;
+            }
+            if (R.Items.Count == 0)
+            {
+                MessageBox.Show("Please add a text replacement first.", basOBRILIN.APP_NAME);
+                return;
+            }
+            RESULTS.Items.Clear();
+            string folder = tOUT.Text;
+            foreach (string file in ListBox1.Items)
+            {
+                try
+                {
+                    folder = RadioButton7.Checked ? Directory.CreateDirectory(tOUT.Text).FullName : Path.GetDirectoryName(file);
+                    string name = RadioButton2.Checked ? Path.GetFileName(file) : ReplaceAll(Path.GetFileName(file));
+                    string target = Path.Combine(folder, name);
+                    string text = RadioButton5.Checked ? null : File.ReadAllText(file);
+                    string replaced = text == null ? null : ReplaceAll(text);
+                    if (replaced != text)
+                    {
+                        File.WriteAllText(target, replaced);
+                        if (RadioButton6.Checked && target != file) File.Delete(file);
+                    }
+                    else if (RadioButton7.Checked)
+                    {
+                        File.Copy(file, target, true);
+                    }
+                    else if (target != file)
+                    {
+                        File.Move(file, target);
+                    }
+                    RESULTS.Items.Add(file + " -> " + target);
+                }
+                catch (Exception ex)
+                {
+                    RESULTS.Items.Add(file + ": " + ex.Message);
+                }
+            }
+            if (chkOpen.Checked) Process.Start("explorer.exe", folder);
         }
 
         private void lblURL_Click(object sender, EventArgs e) {

@@ -8,6 +8,39 @@ public partial class Replacer1
 	private int height1;
 	private int height2;
 
+	private void Replacer1_Load(object sender, EventArgs e)
+	{
+		height1 = this.rt.Height;
+		height2 = this.wt.Height;
+		this.rt.Text = basOBRILIN.NEW_REPLACE_THIS;
+		this.wt.Text = basOBRILIN.NEW_WITH_THIS;
+		this.RadioButton2.Checked = (this.rt.Text + this.wt.Text).Contains("\n");
+		this.UpdateLines();
+	}
+
+	private void UpdateLines()
+	{
+		// The designer checks RadioButton1 before Replacer1_Load has read the boxes' heights.
+		if (height1 == 0)
+		{
+			return;
+		}
+		this.rt.Multiline = this.RadioButton2.Checked;
+		this.wt.Multiline = this.RadioButton2.Checked;
+		if (this.RadioButton2.Checked)
+		{
+			this.rt.Height = height1;
+			this.wt.Height = height2;
+		}
+	}
+
+	private void Button1_Click(object sender, EventArgs e)
+	{
+		basOBRILIN.NEW_REPLACE_THIS = this.rt.Text;
+		basOBRILIN.NEW_WITH_THIS = this.wt.Text;
+		this.Close();
+	}
+
 	private void Button2_Click(object sender, EventArgs e)
 	{
 		basOBRILIN.NEW_REPLACE_THIS = "";

@@ -41,6 +41,10 @@ namespace Windows_Replace
 			MyProject.Forms.Main.ORDERBUTTON.Top = (int)Math.Round(MyProject.Forms.Main.lblLine.ClientRectangle.Height / 2.0 - MyProject.Forms.Main.ORDERBUTTON.ClientRectangle.Height / 2.0);
 			MyProject.Forms.Main.ORDERBUTTON.Left = MyProject.Forms.Main.ClientRectangle.Width - MyProject.Forms.Main.ORDERBUTTON.ClientRectangle.Width - MyProject.Forms.Main.ORDERBUTTON.Top;
 		}
+		public static void OPEN_ORDERING_URL()
+		{
+			System.Diagnostics.Process.Start("explorer.exe", MyProject.Forms.Main.lblURL.Text + "/" + APP_TAG);
+		}
 		public static void ORDER_NOW(object sender, EventArgs e)
 		{
 			OPEN_ORDERING_URL();
