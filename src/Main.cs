@@ -121,8 +121,9 @@ namespace Windows_Replace {
         private void EditReplacement(int index)
         {
             basOBRILIN.REPLACING_INDEX = index;
-            basOBRILIN.NEW_REPLACE_THIS = index < 0 ? "" : ((KeyValuePair<string, string>)R.Items[index]).Key;
-            basOBRILIN.NEW_WITH_THIS = index < 0 ? "" : ((KeyValuePair<string, string>)R.Items[index]).Value;
+            var opened = index < 0 ? new KeyValuePair<string, string>("", "") : (KeyValuePair<string, string>)R.Items[index];
+            basOBRILIN.NEW_REPLACE_THIS = opened.Key;
+            basOBRILIN.NEW_WITH_THIS = opened.Value;
             MyProject.Forms.Replacer1.ShowDialog();
             MyProject.Forms.Replacer1 = null;
             if (basOBRILIN.NEW_REPLACE_THIS == "") return;
