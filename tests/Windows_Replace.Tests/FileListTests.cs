@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Windows_Replace.Tests
@@ -31,7 +30,7 @@ namespace Windows_Replace.Tests
             string offered = null;
             Ui.Answer(dialog =>
             {
-                offered = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text;
+                offered = Ui.FileNameBox(dialog).Text;
                 dialog.Close();
             });
             main.Button2.PerformClick();

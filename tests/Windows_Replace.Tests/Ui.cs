@@ -58,12 +58,16 @@ namespace Windows_Replace.Tests
             return timer;
         }
 
+        public static ComboBox FileNameBox(Form fileDialog)
+        {
+            return fileDialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+        }
+
         public static void AddFiles(Main main, params string[] files)
         {
             Answer(dialog =>
             {
-                ComboBox fileName = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                fileName.Text = string.Join(" ", files.Select(f => "\"" + f + "\""));
+                FileNameBox(dialog).Text = string.Join(" ", files.Select(f => "\"" + f + "\""));
                 dialog.AcceptButton.PerformClick();
             });
             main.Button2.PerformClick();
