@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Diagnostics;
@@ -167,6 +169,27 @@ namespace Windows_Replace {
             return text;
         }
 
+        // A file is written back in the encoding it was read in; text that is not UTF-8 is read in the ANSI code page, byte for byte.
+        private static string ReadText(string file, out Encoding encoding)
+        {
+            byte[] bytes = File.ReadAllBytes(file);
+            try
+            {
+                using (var reader = new StreamReader(new MemoryStream(bytes), new UTF8Encoding(false, true), true))
+                {
+                    reader.Peek(); // reads the byte order mark, if there is one
+                    encoding = reader.CurrentEncoding;
+                }
+                int preamble = encoding.GetPreamble().Length;
+                return encoding.GetString(bytes, preamble, bytes.Length - preamble);
+            }
+            catch (DecoderFallbackException)
+            {
+                encoding = Encoding.GetEncoding(CultureInfo.CurrentCulture.TextInfo.ANSICodePage);
+                return encoding.GetString(bytes);
+            }
+        }
+
         private void Button6_Click(object sender, EventArgs e)
         {
             if (ListBox1.Items.Count == 0)
@@ -188,12 +211,13 @@ namespace Windows_Replace {
                     folder = RadioButton7.Checked ? Directory.CreateDirectory(tOUT.Text).FullName : Path.GetDirectoryName(file);
                     string name = RadioButton2.Checked ? Path.GetFileName(file) : ReplaceAll(Path.GetFileName(file));
                     string target = Path.Combine(folder, name);
-                    string text = RadioButton5.Checked ? null : File.ReadAllText(file);
+                    Encoding encoding = null;
+                    string text = RadioButton5.Checked ? null : ReadText(file, out encoding);
                     string replaced = text == null ? null : ReplaceAll(text);
                     if (replaced != text)
                     {
-                        File.WriteAllText(target, replaced);
-                        if (RadioButton6.Checked && target != file) File.Delete(file);
+                        File.WriteAllText(RadioButton6.Checked ? file : target, replaced, encoding);
+                        if (RadioButton6.Checked && target != file) File.Move(file, target);
                     }
                     else if (RadioButton7.Checked)
                     {

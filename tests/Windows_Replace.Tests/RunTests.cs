@@ -115,6 +115,31 @@ namespace Windows_Replace.Tests
             Assert.False(File.Exists(named));
             Assert.Equal(bytes, File.ReadAllBytes(plain));
             Assert.Equal(new[] { sub }, Ui.ExplorerOpened());
+
+            File.WriteAllText(named, "cat cat");
+            Run(named);
+            Assert.Equal("dog", File.ReadAllText(Path.Combine(sub, "dog.txt")));
+            Assert.Equal("dog dog", File.ReadAllText(named));
+            Assert.StartsWith(named + ": ", main.RESULTS.Items[0].ToString());
+        }
+
+        [Fact]
+        public void Each_file_is_written_back_in_the_encoding_it_was_read_in()
+        {
+            string ansi = Path.Combine(folder, "ansi.txt");
+            string utf8 = Path.Combine(folder, "utf8.txt");
+            string bom = Path.Combine(folder, "bom.txt");
+            File.WriteAllBytes(ansi, new byte[] { 0xE9, (byte)'c', (byte)'a', (byte)'t', 0xE9 });
+            File.WriteAllBytes(utf8, new byte[] { (byte)'c', (byte)'a', (byte)'t', 0xC3, 0xA9 });
+            File.WriteAllBytes(bom, new byte[] { 0xEF, 0xBB, 0xBF, (byte)'c', (byte)'a', (byte)'t', 0xC3, 0xA9 });
+            Ui.AddReplacement(main, "cat", "dog");
+            Ui.AddReplacement(main, "\u00e9", "\u00e8");
+
+            Run(ansi, utf8, bom);
+
+            Assert.Equal(new byte[] { 0xE8, (byte)'d', (byte)'o', (byte)'g', 0xE8 }, File.ReadAllBytes(Path.Combine(output, "ansi.txt")));
+            Assert.Equal(new byte[] { (byte)'d', (byte)'o', (byte)'g', 0xC3, 0xA8 }, File.ReadAllBytes(Path.Combine(output, "utf8.txt")));
+            Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF, (byte)'d', (byte)'o', (byte)'g', 0xC3, 0xA8 }, File.ReadAllBytes(Path.Combine(output, "bom.txt")));
         }
 
         [Fact]
