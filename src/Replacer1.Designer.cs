@@ -92,7 +92,7 @@ public partial class Replacer1 : global::System.Windows.Forms.Form
 		// 
 		// Button1
 		// 
-		this.Button1.Font = new System.Drawing.Font("Verdana", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, 0);
+		this.Button1.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		this.Button1.Location = new System.Drawing.Point(297, 309);
 		this.Button1.Name = "Button1";
 		this.Button1.Size = new System.Drawing.Size(141, 38);
@@ -114,7 +114,7 @@ public partial class Replacer1 : global::System.Windows.Forms.Form
 		// 
 		// rt
 		// 
-		this.rt.Font = new System.Drawing.Font("Verdana", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Point, 0);
+		this.rt.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.rt.Location = new System.Drawing.Point(12, 101);
 		this.rt.Multiline = true;
 		this.rt.Name = "rt";
@@ -125,7 +125,7 @@ public partial class Replacer1 : global::System.Windows.Forms.Form
 		// 
 		// wt
 		// 
-		this.wt.Font = new System.Drawing.Font("Verdana", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Point, 0);
+		this.wt.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.wt.Location = new System.Drawing.Point(12, 205);
 		this.wt.Multiline = true;
 		this.wt.Name = "wt";
@@ -170,7 +170,7 @@ public partial class Replacer1 : global::System.Windows.Forms.Form
 		this.Controls.Add(this.Button1);
 		this.Controls.Add(this.Label2);
 		this.Controls.Add(this.Label1);
-		this.Font = new System.Drawing.Font("Verdana", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Point, 0);
+		this.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.KeyPreview = true;
 		this.Margin = new System.Windows.Forms.Padding(4);
 		this.MaximizeBox = false;
@@ -191,24 +191,22 @@ public partial class Replacer1 : global::System.Windows.Forms.Form
 		{
 			if (__ENCList.Count == __ENCList.Capacity)
 			{
-				int i;
-				int num = 0;
-				var loopTo = __ENCList.Count - 1;
-				for (i = 0; i <= loopTo; i++)
+				int liveCount = 0;
+				for (int i = 0; i < __ENCList.Count; i++)
 				{
 					if (__ENCList[i].IsAlive)
 					{
-						if (i != num)
+						if (i != liveCount)
 						{
-							__ENCList[num] = __ENCList[i];
+							__ENCList[liveCount] = __ENCList[i];
 						}
-						num += 1;
+						liveCount += 1;
 					}
 				}
-				__ENCList.RemoveRange(num, __ENCList.Count - num);
+				__ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
 				__ENCList.Capacity = __ENCList.Count;
 			}
-			__ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+			__ENCList.Add(new global::System.WeakReference(value));
 		}
 	}
 

@@ -17,32 +17,26 @@ namespace Windows_Replace.My
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		private static void __ENCAddToList(object value)
 		{
-			var list = __ENCList;
-			lock (list)
+			lock (__ENCList)
 			{
 				if (__ENCList.Count == __ENCList.Capacity)
 				{
-					int i;
-					int num = 0;
-					int num2 = __ENCList.Count - 1;
-					for (i = 0; i <= num2; i++)
+					int liveCount = 0;
+					for (int i = 0; i < __ENCList.Count; i++)
 					{
-						global::System.WeakReference weakReference = __ENCList[i];
-						bool isAlive = weakReference.IsAlive;
-						if (isAlive)
+						if (__ENCList[i].IsAlive)
 						{
-							bool flag = i != num;
-							if (flag)
+							if (i != liveCount)
 							{
-								__ENCList[num] = __ENCList[i];
+								__ENCList[liveCount] = __ENCList[i];
 							}
-							num += 1;
+							liveCount += 1;
 						}
 					}
-					__ENCList.RemoveRange(num, __ENCList.Count - num);
+					__ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
 					__ENCList.Capacity = __ENCList.Count;
 				}
-				__ENCList.Add(new global::System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
+				__ENCList.Add(new global::System.WeakReference(value));
 			}
 		}
 
@@ -52,13 +46,7 @@ namespace Windows_Replace.My
 		[global::System.STAThread()]
 		internal static void Main(string[] Args)
 		{
-			try
-			{
-				global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-			}
-			finally
-			{
-			}
+			global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
 			MyProject.Application.Run(Args);
 		}
 
@@ -75,7 +63,7 @@ namespace Windows_Replace.My
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		protected override void OnCreateMainForm()
 		{
-			MainForm = (global::System.Windows.Forms.Form)MyProject.Forms.Main;
+			MainForm = MyProject.Forms.Main;
 		}
 	}
 }
