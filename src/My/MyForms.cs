@@ -28,11 +28,7 @@ namespace Windows_Replace.My
 				[global::System.Diagnostics.DebuggerNonUserCode()]
 				set
 				{
-					bool argvalue = ReferenceEquals(value, m_Main);
-					if (argvalue)
-					{
-					}
-					else
+					if (!ReferenceEquals(value, m_Main))
 					{
 						if (value != null)
 						{
@@ -56,11 +52,7 @@ namespace Windows_Replace.My
 				[global::System.Diagnostics.DebuggerNonUserCode()]
 				set
 				{
-					bool argvalue = ReferenceEquals(value, m_Replacer1);
-					if (argvalue)
-					{
-					}
-					else
+					if (!ReferenceEquals(value, m_Replacer1))
 					{
 						if (value != null)
 						{
@@ -77,7 +69,7 @@ namespace Windows_Replace.My
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override bool Equals(object o)
 			{
-				return base.Equals(RuntimeHelpers.GetObjectValue(o));
+				return base.Equals(o);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

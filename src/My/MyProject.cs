@@ -102,7 +102,7 @@ namespace Windows_Replace.My
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override bool Equals(object o)
 			{
-				return base.Equals(RuntimeHelpers.GetObjectValue(o));
+				return base.Equals(o);
 			}
 
 			[global::System.Diagnostics.DebuggerHidden()]
