@@ -28,26 +28,12 @@ namespace Windows_Replace.My
                 
                 if ((addedHandler == false))
                 {
-                    object addedHandlerLockObject = MySettings.addedHandlerLockObject;
-                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
-                    bool lockTaken = false;
-
-                    try
+                    lock (addedHandlerLockObject)
                     {
-
-                        System.Threading.Monitor.Enter(addedHandlerLockObject, ref lockTaken);
-
                         if ((addedHandler == false))
                         {
                             global::Windows_Replace.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            System.Threading.Monitor.Exit(addedHandlerLockObject);
                         }
                     }
                 }

@@ -49,17 +49,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return args.Length == 0 ? resourceKey : resourceKey + ": " + string.Join(", ", args);
         }
     }
-
-    public sealed class ObjectFlowControl
-    {
-        public static void CheckForSyncLockOnValueType(object expression)
-        {
-            if (expression != null && expression.GetType().IsValueType)
-            {
-                throw new ArgumentException("SyncLock cannot be used on a value type: " + expression.GetType());
-            }
-        }
-    }
 }
 
 namespace Microsoft.VisualBasic.Devices
