@@ -23,8 +23,7 @@ namespace Windows_Replace.My
 			{
 				if (enumerator.MoveNext())
 				{
-					XElement element = enumerator.Current;
-					return element.Value;
+					return enumerator.Current.Value;
 				}
 			}
 			return null;
@@ -35,8 +34,7 @@ namespace Windows_Replace.My
 			{
 				if (enumerator.MoveNext())
 				{
-					XElement element = enumerator.Current;
-					element.Value = value;
+					enumerator.Current.Value = value;
 				}
 			}
 		}
@@ -46,8 +44,7 @@ namespace Windows_Replace.My
 			{
 				if (enumerator.MoveNext())
 				{
-					XElement element = enumerator.Current;
-					return (string)element.Attribute(name);
+					return (string)enumerator.Current.Attribute(name);
 				}
 			}
 			return null;
@@ -58,8 +55,7 @@ namespace Windows_Replace.My
 			{
 				if (enumerator.MoveNext())
 				{
-					XElement element = enumerator.Current;
-					element.SetAttributeValue(name, value);
+					enumerator.Current.SetAttributeValue(name, value);
 				}
 			}
 		}
@@ -80,7 +76,7 @@ namespace Windows_Replace.My
 			}
 			else
 			{
-				return new XAttribute(name, RuntimeHelpers.GetObjectValue(value));
+				return new XAttribute(name, value);
 			}
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -159,9 +155,7 @@ namespace Windows_Replace.My
 						{
 							if (!((inScopePrefixes) == null) && !((inScopeNs) == null))
 							{
-								int prefixIndex = inScopePrefixes.Length - 1;
-								int i = 0;
-								for (; i <= prefixIndex; i++)
+								for (int i = 0; i < inScopePrefixes.Length; i++)
 								{
 									string prefix = inScopePrefixes[i];
 									var inScopeNamespace = inScopeNs[i];
@@ -182,9 +176,7 @@ namespace Windows_Replace.My
 							{
 								if (!((attributes) == null))
 								{
-									int attrIndex = attributes.Count - 1;
-									int i = 0;
-									for (; i <= attrIndex; i++)
+									for (int i = 0; i < attributes.Count; i++)
 									{
 										XAttribute otherAttr = attributes[i];
 										string otherName = otherAttr.Name.LocalName;
