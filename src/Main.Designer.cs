@@ -741,19 +741,19 @@ namespace Windows_Replace {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                var es = new EventHandler(this.ListBox1_SelectedIndexChanged);
-                var ek = new KeyEventHandler(this.ListBox1_KeyDown);
+                var value_SelectedIndexChanged = new EventHandler(this.ListBox1_SelectedIndexChanged);
+                var value_KeyDown = new KeyEventHandler(this.ListBox1_KeyDown);
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged -= es;
-                    _ListBox1.KeyDown -= ek;
+                    _ListBox1.SelectedIndexChanged -= value_SelectedIndexChanged;
+                    _ListBox1.KeyDown -= value_KeyDown;
                 }
 
                 _ListBox1 = value;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged += es;
-                    _ListBox1.KeyDown += ek;
+                    _ListBox1.SelectedIndexChanged += value_SelectedIndexChanged;
+                    _ListBox1.KeyDown += value_KeyDown;
                 }
             }
         }
@@ -896,28 +896,28 @@ namespace Windows_Replace {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                var es = new EventHandler(this.R_SelectedIndexChanged);
-                var ek = new KeyPressEventHandler(this.R_KeyPress);
-                var eK = new KeyEventHandler(this.R_KeyDown);
-                var ed = new DragEventHandler(this.R_DragDrop);
-                var ec = new EventHandler(this.R_DoubleClick);
+                var value_SelectedIndexChanged = new EventHandler(this.R_SelectedIndexChanged);
+                var value_KeyPress = new KeyPressEventHandler(this.R_KeyPress);
+                var value_KeyDown = new KeyEventHandler(this.R_KeyDown);
+                var value_DragDrop = new DragEventHandler(this.R_DragDrop);
+                var value_DoubleClick = new EventHandler(this.R_DoubleClick);
                 if (_R != null)
                 {
-                    _R.SelectedIndexChanged -= es;
-                    _R.KeyPress -= ek;
-                    _R.KeyDown -= eK;
-                    _R.DragDrop -= ed;
-                    _R.DoubleClick -= ec;
+                    _R.SelectedIndexChanged -= value_SelectedIndexChanged;
+                    _R.KeyPress -= value_KeyPress;
+                    _R.KeyDown -= value_KeyDown;
+                    _R.DragDrop -= value_DragDrop;
+                    _R.DoubleClick -= value_DoubleClick;
                 }
 
                 _R = value;
                 if (_R != null)
                 {
-                    _R.SelectedIndexChanged += es;
-                    _R.KeyPress += ek;
-                    _R.KeyDown += eK;
-                    _R.DragDrop += ed;
-                    _R.DoubleClick += ec;
+                    _R.SelectedIndexChanged += value_SelectedIndexChanged;
+                    _R.KeyPress += value_KeyPress;
+                    _R.KeyDown += value_KeyDown;
+                    _R.DragDrop += value_DragDrop;
+                    _R.DoubleClick += value_DoubleClick;
                 }
             }
         }
