@@ -5,13 +5,13 @@ namespace Windows_Replace;
 
 public partial class Replacer1
 {
-	private int height1;
-	private int height2;
+	private int rtHeight;
+	private int wtHeight;
 
 	private void Replacer1_Load(object sender, EventArgs e)
 	{
-		height1 = this.rt.Height;
-		height2 = this.wt.Height;
+		rtHeight = this.rt.Height;
+		wtHeight = this.wt.Height;
 		this.rt.Text = basOBRILIN.NEW_REPLACE_THIS;
 		this.wt.Text = basOBRILIN.NEW_WITH_THIS;
 		this.RadioButton2.Checked = (this.rt.Text + this.wt.Text).Contains("\n");
@@ -21,7 +21,7 @@ public partial class Replacer1
 	private void UpdateLines()
 	{
 		// The designer checks RadioButton1 before Replacer1_Load has read the boxes' heights.
-		if (height1 == 0)
+		if (rtHeight == 0)
 		{
 			return;
 		}
@@ -29,8 +29,8 @@ public partial class Replacer1
 		this.wt.Multiline = this.RadioButton2.Checked;
 		if (this.RadioButton2.Checked)
 		{
-			this.rt.Height = height1;
-			this.wt.Height = height2;
+			this.rt.Height = rtHeight;
+			this.wt.Height = wtHeight;
 		}
 	}
 
