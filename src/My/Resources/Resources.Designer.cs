@@ -21,8 +21,7 @@ namespace Windows_Replace.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Windows_Replace.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Windows_Replace.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
