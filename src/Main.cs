@@ -217,16 +217,12 @@ namespace Windows_Replace {
                     if (replaced != text)
                     {
                         File.WriteAllText(RadioButton6.Checked ? file : target, replaced, encoding);
-                        if (RadioButton6.Checked && target != file) File.Move(file, target);
                     }
                     else if (RadioButton7.Checked)
                     {
                         File.Copy(file, target, true);
                     }
-                    else if (target != file)
-                    {
-                        File.Move(file, target);
-                    }
+                    if (RadioButton6.Checked && target != file) File.Move(file, target);
                     RESULTS.Items.Add(file + " -> " + target);
                 }
                 catch (Exception ex)
